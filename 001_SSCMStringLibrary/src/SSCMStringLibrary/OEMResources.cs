@@ -180,11 +180,10 @@ namespace SSCMStringLibrary
 		{
 			XmlDocument doc = new XmlDocument();
 			doc.Load(resourcesFolderLocator.GetResourceFilePath);
-			// The package is stored before its signature is checked. After a failed check it stays
-			// set, so later reads skip the reload and serve the unverified values.
-			_oemResourcePackage = new OemResourcePackage(doc);
-			if (!_oemResourcePackage.ValidateSignature())
+			var oemResourcePackage = new OemResourcePackage(doc);
+			if (!oemResourcePackage.ValidateSignature())
 				throw new SecurityException("The OEM resource file is signed with an invalid signature.");
+			_oemResourcePackage = oemResourcePackage;
 		}
 
 		/// <summary>
