@@ -19,13 +19,10 @@ namespace VideoOS.Utilities.OemResource
 	/// </summary>
 	public class OemResourceItem
 	{
-		public OemResourceItem(string name, object resourceValueAsObject)
+		public OemResourceItem(object resourceValueAsObject)
 		{
-			Name = name;
 			ResourceValueAsObject = resourceValueAsObject;
 		}
-
-		public string Name { get; }
 
 		/// <summary>
 		/// The value as the type that the item names; System.String where it names none.
@@ -49,7 +46,7 @@ namespace VideoOS.Utilities.OemResource
 				var name = element.GetAttribute("Name");
 				var typeName = element.GetAttribute("Type");
 				var type = typeName.Length == 0 ? typeof(string) : Type.GetType(typeName, true);
-				_items[name] = new OemResourceItem(name, Convert.ChangeType(element.InnerText, type, CultureInfo.InvariantCulture));
+				_items[name] = new OemResourceItem(Convert.ChangeType(element.InnerText, type, CultureInfo.InvariantCulture));
 			}
 		}
 
