@@ -42,9 +42,8 @@ namespace SSCMStringLibrary
 			// If a display name passed in it really needs to be freestanding.
 			// The display name should be in the same language as the fallback en-US.
 			string displayString = null;
-			// A null argDisplayName counts as given and reaches GetString, where a null key
-			// throws.
-			if (argDisplayName != "")
+			// A null or empty argDisplayName means no display name was given.
+			if (!string.IsNullOrEmpty(argDisplayName))
 			{
 				displayString = GetString(argDisplayName,
 										  culture);
