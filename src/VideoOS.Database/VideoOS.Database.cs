@@ -1,4 +1,4 @@
-using System ;
+using System;
 using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
 
@@ -79,12 +79,12 @@ namespace VideoOS.Database
 
 		public unsafe void CloseTable(Table table)
 		{
-			Module1.CloseTable(m_Connection, table . m_Table);
+			Module1.CloseTable(m_Connection, table.m_Table);
 		}
 
 		public unsafe void CloseTableDumpReader(TableDumpReader tableDumpReader)
 		{
-			Module1.CloseTableDumpReader(m_Connection, tableDumpReader . m_TableDumpReader);
+			Module1.CloseTableDumpReader(m_Connection, tableDumpReader.m_TableDumpReader);
 		}
 	}
 	public enum ColumnType
@@ -145,7 +145,7 @@ namespace VideoOS.Database
 				// never destructed or leaked.
 				if (!constructed)
 				{
-					Module1.delete((void*)memory);
+					Module1.delete(memory);
 				}
 			}
 			m_Server = server;
@@ -158,7 +158,7 @@ namespace VideoOS.Database
 			if (m != null)
 			{
 				Module1.DestructServer(m);
-				Module1.delete((void*)m);
+				Module1.delete(m);
 				m_Server = null;
 			}
 		}
@@ -169,7 +169,7 @@ namespace VideoOS.Database
 			if (m != null)
 			{
 				Module1.DestructServer(m);
-				Module1.delete((void*)m);
+				Module1.delete(m);
 				m_Server = null;
 			}
 		}
@@ -221,7 +221,7 @@ namespace VideoOS.Database
 			{
 				if (!constructed)
 				{
-					Module1.delete((void*)memory);
+					Module1.delete(memory);
 				}
 			}
 			m_Client = client;
@@ -243,7 +243,7 @@ namespace VideoOS.Database
 			if (m != null)
 			{
 				Module1.DestructClient(m);
-				Module1.delete((void*)m);
+				Module1.delete(m);
 				m_Client = null;
 			}
 		}
@@ -262,7 +262,7 @@ namespace VideoOS.Database
 		/// </summary>
 		public unsafe void Disconnect(Connection connection)
 		{
-			Module1.Disconnect(m_Client, connection . m_Connection);
+			Module1.Disconnect(m_Client, connection.m_Connection);
 			GC.KeepAlive(this);
 		}
 
