@@ -27,12 +27,12 @@ namespace VideoOS.Database
 		/// </summary>
 		public unsafe void CloseTableReadCursor(TableReadCursor tableReadCursor)
 		{
-			Module1.CloseTableReadCursor(m_Table, tableReadCursor.m_TableReadCursor);
+			NativeMethods.CloseTableReadCursor(m_Table, tableReadCursor.m_TableReadCursor);
 		}
 
 		public unsafe void CloseTableWriteCursor(TableWriteCursor tableWriteCursor)
 		{
-			Module1.CloseTableWriteCursor(m_Table, tableWriteCursor.m_TableWriteCursor);
+			NativeMethods.CloseTableWriteCursor(m_Table, tableWriteCursor.m_TableWriteCursor);
 		}
 	}
 	public class TableDumpReader
@@ -67,7 +67,7 @@ namespace VideoOS.Database
 			[return: MarshalAs(UnmanagedType.U1)]
 			get
 			{
-				return Module1.IsValid(m_Connection);
+				return NativeMethods.IsValid(m_Connection);
 			}
 		}
 
@@ -79,12 +79,12 @@ namespace VideoOS.Database
 
 		public unsafe void CloseTable(Table table)
 		{
-			Module1.CloseTable(m_Connection, table.m_Table);
+			NativeMethods.CloseTable(m_Connection, table.m_Table);
 		}
 
 		public unsafe void CloseTableDumpReader(TableDumpReader tableDumpReader)
 		{
-			Module1.CloseTableDumpReader(m_Connection, tableDumpReader.m_TableDumpReader);
+			NativeMethods.CloseTableDumpReader(m_Connection, tableDumpReader.m_TableDumpReader);
 		}
 	}
 	public enum ColumnType
@@ -124,14 +124,14 @@ namespace VideoOS.Database
 		{
 			// The byte count passed to new must match the native CmServer size; ConstructServer
 			// runs in place on that block.
-			NmDatabase.CmServer* memory = (NmDatabase.CmServer*)Module1.@new(4232u);
+			NmDatabase.CmServer* memory = (NmDatabase.CmServer*)NativeMethods.@new(4232u);
 			bool constructed = false;
 			NmDatabase.CmServer* server;
 			try
 			{
 				if (memory != null)
 				{
-					server = Module1.ConstructServer(memory);
+					server = NativeMethods.ConstructServer(memory);
 				}
 				else
 				{
@@ -145,7 +145,7 @@ namespace VideoOS.Database
 				// never destructed or leaked.
 				if (!constructed)
 				{
-					Module1.delete(memory);
+					NativeMethods.delete(memory);
 				}
 			}
 			m_Server = server;
@@ -157,8 +157,8 @@ namespace VideoOS.Database
 			NmDatabase.CmServer* m = m_Server;
 			if (m != null)
 			{
-				Module1.DestructServer(m);
-				Module1.delete(m);
+				NativeMethods.DestructServer(m);
+				NativeMethods.delete(m);
 				m_Server = null;
 			}
 		}
@@ -168,8 +168,8 @@ namespace VideoOS.Database
 			NmDatabase.CmServer* m = m_Server;
 			if (m != null)
 			{
-				Module1.DestructServer(m);
-				Module1.delete(m);
+				NativeMethods.DestructServer(m);
+				NativeMethods.delete(m);
 				m_Server = null;
 			}
 		}
@@ -202,14 +202,14 @@ namespace VideoOS.Database
 		{
 			m_IsOpen = false;
 			// Allocates the native CmClient block; ConstructClient then builds it in place.
-			NmDatabase.CmClient* memory = (NmDatabase.CmClient*)Module1.@new(72u);
+			NmDatabase.CmClient* memory = (NmDatabase.CmClient*)NativeMethods.@new(72u);
 			bool constructed = false;
 			NmDatabase.CmClient* client;
 			try
 			{
 				if (memory != null)
 				{
-					client = Module1.ConstructClient(memory);
+					client = NativeMethods.ConstructClient(memory);
 				}
 				else
 				{
@@ -221,7 +221,7 @@ namespace VideoOS.Database
 			{
 				if (!constructed)
 				{
-					Module1.delete(memory);
+					NativeMethods.delete(memory);
 				}
 			}
 			m_Client = client;
@@ -233,7 +233,7 @@ namespace VideoOS.Database
 			// open.
 			if (m_IsOpen)
 			{
-				Module1.Close(m_Client);
+				NativeMethods.Close(m_Client);
 				m_IsOpen = false;
 				// Keeps this object reachable until the native call returns, so the finalizer
 				// cannot free m_Client mid-call.
@@ -242,8 +242,8 @@ namespace VideoOS.Database
 			NmDatabase.CmClient* m = m_Client;
 			if (m != null)
 			{
-				Module1.DestructClient(m);
-				Module1.delete(m);
+				NativeMethods.DestructClient(m);
+				NativeMethods.delete(m);
 				m_Client = null;
 			}
 		}
@@ -251,7 +251,7 @@ namespace VideoOS.Database
 		public unsafe void Close()
 		{
 			// Calls the native close even if the client is not marked open.
-			Module1.Close(m_Client);
+			NativeMethods.Close(m_Client);
 			m_IsOpen = false;
 			GC.KeepAlive(this);
 		}
@@ -262,7 +262,7 @@ namespace VideoOS.Database
 		/// </summary>
 		public unsafe void Disconnect(Connection connection)
 		{
-			Module1.Disconnect(m_Client, connection.m_Connection);
+			NativeMethods.Disconnect(m_Client, connection.m_Connection);
 			GC.KeepAlive(this);
 		}
 
